@@ -1,9 +1,3 @@
-using Siemens.Automation.Basics;
-using Siemens.Simatic.Hmi.Base.RunTime;
-using Siemens.Simatic.Hmi.Common;
-using Siemens.Simatic.Hmi.Common.UI;
-using Siemens.Simatic.Hmi.Configuration.Cultures;
-using Siemens.Simatic.Hmi.Global;
 
 namespace Siemens.Simatic.Hmi.Utah.Device
 {

@@ -6,7 +6,6 @@ namespace Siemens.Simatic.Hmi.Utah.Device
     using Siemens.Simatic.Hmi.Utah.Common.Base;
     using Siemens.Simatic.Hmi.Utah.Common;
     using System.ComponentModel;
-    using Siemens.Automation.Hmi.Resources;
 
     /// <summary>
     /// Property grid proxy for HmiRuntimeSettings: each property forwards straight to the wrapped
@@ -438,8 +437,8 @@ namespace Siemens.Simatic.Hmi.Utah.Device
             }
         }
         /// <summary>
-        /// Read-only, and this proxy always returns null for it. The wrapped object is not
-        /// consulted.
+        /// Read-only: the grid shows the wrapped object's project id but cannot set it through
+        /// this proxy.
         /// </summary>
         [Category("Services")]
         [Editor("Siemens.Simatic.Hmi.Utah.Common.UI.UITypeEditorInPlace.UIMultilineTextInPlaceEditor,Siemens.Simatic.Hmi.Common.UI", typeof(UITypeEditor))]
@@ -447,7 +446,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                string return_value = null;
+                string return_value = baseHmiObject.HmiProjectId;
                 return return_value;
             }
         }

@@ -8,7 +8,6 @@ namespace Siemens.Simatic.Hmi.Utah.Device
     using Siemens.Simatic.Hmi.Utah.Globalization;
     using Siemens.Simatic.Hmi.Utah.Scripting;
     using Siemens.Simatic.Hmi.Utah.Tag;
-    using Siemens.Simatic.Hmi.Utah.Vendor.Siemens.Simatic;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
