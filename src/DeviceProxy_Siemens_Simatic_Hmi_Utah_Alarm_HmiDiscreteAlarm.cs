@@ -35,6 +35,18 @@ namespace Siemens.Simatic.Hmi.Utah.Device
             this.baseHmiObject = BaseHmiObject;
         }
 
+        static DeviceProxy_Siemens_Simatic_Hmi_Utah_Alarm_HmiDiscreteAlarm()
+        {
+            // Trigger, acknowledgement and status tags take the integer types whose bits the bit
+            // numbers pick, and no arrays because AllowArrayDataType is false. Process value tags
+            // also take Bool, Real, LReal and String.
+            s_AllowedDataTypes_TriggerTag = new Siemens.Simatic.Hmi.Utah.Alarm.AlarmDataTypes[] { AlarmDataTypes.Int, AlarmDataTypes.UInt, AlarmDataTypes.Word, AlarmDataTypes.DInt, AlarmDataTypes.UDInt, AlarmDataTypes.DWord };
+            s_AllowedDataTypes_AcknowledgementTag = new Siemens.Simatic.Hmi.Utah.Alarm.AlarmDataTypes[] { AlarmDataTypes.Int, AlarmDataTypes.UInt, AlarmDataTypes.Word, AlarmDataTypes.DInt, AlarmDataTypes.UDInt, AlarmDataTypes.DWord };
+            s_AllowedDataTypes_StatusTag = new Siemens.Simatic.Hmi.Utah.Alarm.AlarmDataTypes[] { AlarmDataTypes.Int, AlarmDataTypes.UInt, AlarmDataTypes.Word, AlarmDataTypes.DInt, AlarmDataTypes.UDInt, AlarmDataTypes.DWord };
+            s_AllowedDataTypes_ProcessValueTag = new Siemens.Simatic.Hmi.Utah.Alarm.AlarmDataTypes[] { AlarmDataTypes.Bool, AlarmDataTypes.Int, AlarmDataTypes.UInt, AlarmDataTypes.Word, AlarmDataTypes.DInt, AlarmDataTypes.UDInt, AlarmDataTypes.DWord, AlarmDataTypes.Real, AlarmDataTypes.LReal, AlarmDataTypes.String };
+            s_MassDataColumnNames = new List<string> { "TriggerTag", "TriggerBitNumber", "TriggerMode", "AcknowledgementTag", "AcknowledgementBitNumber", "StatusTag", "StatusBitNumber" };
+        }
+
         public override IHmiDeviceProxy CreateProxy(IHmiObject hmiObject)
         {
             // The cast throws InvalidCastException for any object that is not an HmiDiscreteAlarm,
