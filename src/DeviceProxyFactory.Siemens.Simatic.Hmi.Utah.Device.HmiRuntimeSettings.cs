@@ -750,7 +750,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         /// </summary>
         [DeltaOnlineLoadRelevant(true, false, false)]
         [Category("WebAccess")]
-        [Editor("System.Windows.Forms.OpenFileDialog, System.Windows.Forms", typeof(UITypeEditor))]
+        [Editor("System.Windows.Forms.Design.FileNameEditor, System.Design, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", typeof(UITypeEditor))]
         public string MonitoringOnlyCursorPath
         {
             get

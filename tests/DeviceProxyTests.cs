@@ -3,6 +3,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device.Tests
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
+    using System.Drawing.Design;
     using System.Linq;
     using System.Reflection;
     using Siemens.Simatic.Hmi.Utah.Alarm;
@@ -61,6 +62,15 @@ namespace Siemens.Simatic.Hmi.Utah.Device.Tests
                     Assert.True(Equals(value, member.GetValue(written)), property.Name + " writes another member");
                 }
             }
+        }
+
+        [Fact]
+        public void MonitoringOnlyCursorPathOffersAFilePicker()
+        {
+            var proxy = new DeviceProxy_Siemens_Simatic_Hmi_Utah_Device_HmiRuntimeSettings(new HmiRuntimeSettings());
+            var editor = (UITypeEditor)TypeDescriptor.GetProperties(proxy)["MonitoringOnlyCursorPath"].GetEditor(typeof(UITypeEditor));
+            Assert.NotNull(editor);
+            Assert.Equal(UITypeEditorEditStyle.Modal, editor.GetEditStyle());
         }
 
         [Theory]
