@@ -94,8 +94,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                Siemens.Simatic.Hmi.Utah.Device.AdditionalTasksArray return_value = baseHmiObject.AdditionalTasks;
-                return return_value;
+                return baseHmiObject.AdditionalTasks;
             }
             set
             {
@@ -112,8 +111,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                int return_value = baseHmiObject.BackwardHotkeys;
-                return return_value;
+                return baseHmiObject.BackwardHotkeys;
             }
             set
             {
@@ -132,8 +130,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.CommonMessages;
-                return return_value;
+                return baseHmiObject.CommonMessages;
             }
             set
             {
@@ -146,8 +143,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.CompilerIgnoresDeletedTags;
-                return return_value;
+                return baseHmiObject.CompilerIgnoresDeletedTags;
             }
             set
             {
@@ -160,8 +156,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.CompilerIgnoresWebUXWarnings;
-                return return_value;
+                return baseHmiObject.CompilerIgnoresWebUXWarnings;
             }
             set
             {
@@ -180,8 +175,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.ConfigureReduntantPHServer;
-                return return_value;
+                return baseHmiObject.ConfigureReduntantPHServer;
             }
             set
             {
@@ -198,8 +192,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                string return_value = baseHmiObject.ConfirmSecureTransferPassword;
-                return return_value;
+                return baseHmiObject.ConfirmSecureTransferPassword;
             }
             set
             {
@@ -216,8 +209,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                int return_value = baseHmiObject.CursorDownHotkeys;
-                return return_value;
+                return baseHmiObject.CursorDownHotkeys;
             }
             set
             {
@@ -234,8 +226,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                int return_value = baseHmiObject.CursorLeftHotkeys;
-                return return_value;
+                return baseHmiObject.CursorLeftHotkeys;
             }
             set
             {
@@ -252,8 +243,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                int return_value = baseHmiObject.CursorRightHotkeys;
-                return return_value;
+                return baseHmiObject.CursorRightHotkeys;
             }
             set
             {
@@ -270,8 +260,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                int return_value = baseHmiObject.CursorUpHotkeys;
-                return return_value;
+                return baseHmiObject.CursorUpHotkeys;
             }
             set
             {
@@ -286,8 +275,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.DeviceWizardDone;
-                return return_value;
+                return baseHmiObject.DeviceWizardDone;
             }
             set
             {
@@ -301,8 +289,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.DisableLocalGroups;
-                return return_value;
+                return baseHmiObject.DisableLocalGroups;
             }
             set
             {
@@ -319,8 +306,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.DisableOPCForAll;
-                return return_value;
+                return baseHmiObject.DisableOPCForAll;
             }
             set
             {
@@ -334,8 +320,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                Siemens.Simatic.Hmi.Utah.Device.DisableOPCArray return_value = baseHmiObject.DisableOPCForClients;
-                return return_value;
+                return baseHmiObject.DisableOPCForClients;
             }
             set
             {
@@ -349,8 +334,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                Siemens.Simatic.Hmi.Utah.Device.DisableOPCArray return_value = baseHmiObject.DisableOPCForUsers;
-                return return_value;
+                return baseHmiObject.DisableOPCForUsers;
             }
             set
             {
@@ -364,8 +348,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.EnableEventLogMessages;
-                return return_value;
+                return baseHmiObject.EnableEventLogMessages;
             }
             set
             {
@@ -382,8 +365,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                int return_value = baseHmiObject.ForwardHotkeys;
-                return return_value;
+                return baseHmiObject.ForwardHotkeys;
             }
             set
             {
@@ -396,8 +378,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.GoOnline;
-                return return_value;
+                return baseHmiObject.GoOnline;
             }
             set
             {
@@ -414,8 +395,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                int return_value = baseHmiObject.HardcopyHotkeys;
-                return return_value;
+                return baseHmiObject.HardcopyHotkeys;
             }
             set
             {
@@ -428,8 +408,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.HideMainWindow;
-                return return_value;
+                return baseHmiObject.HideMainWindow;
             }
             set
             {
@@ -446,8 +425,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                string return_value = baseHmiObject.HmiProjectId;
-                return return_value;
+                return baseHmiObject.HmiProjectId;
             }
         }
         /// <summary>
@@ -462,8 +440,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.IsActivateRedundancy;
-                return return_value;
+                return baseHmiObject.IsActivateRedundancy;
             }
             set
             {
@@ -477,8 +454,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.IsAlarmSynchronizeAfterBackOnline;
-                return return_value;
+                return baseHmiObject.IsAlarmSynchronizeAfterBackOnline;
             }
             set
             {
@@ -492,8 +468,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.IsDataSynchronizeAfterConnectionError;
-                return return_value;
+                return baseHmiObject.IsDataSynchronizeAfterConnectionError;
             }
             set
             {
@@ -507,8 +482,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.IsDefaultMaster;
-                return return_value;
+                return baseHmiObject.IsDefaultMaster;
             }
             set
             {
@@ -522,8 +496,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.IsDisplayWindowsSecurityDialog;
-                return return_value;
+                return baseHmiObject.IsDisplayWindowsSecurityDialog;
             }
             set
             {
@@ -536,8 +509,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.IsHelpAvailableDuringRunTime;
-                return return_value;
+                return baseHmiObject.IsHelpAvailableDuringRunTime;
             }
             set
             {
@@ -551,8 +523,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.IsOnlineSynchronizationForAlarm;
-                return return_value;
+                return baseHmiObject.IsOnlineSynchronizationForAlarm;
             }
             set
             {
@@ -566,8 +537,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.IsOpenWindowsStartMenu;
-                return return_value;
+                return baseHmiObject.IsOpenWindowsStartMenu;
             }
             set
             {
@@ -581,8 +551,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.IsSendWindowInBackground;
-                return return_value;
+                return baseHmiObject.IsSendWindowInBackground;
             }
             set
             {
@@ -596,8 +565,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.IsTagSynchronizeAfterBackOnline;
-                return return_value;
+                return baseHmiObject.IsTagSynchronizeAfterBackOnline;
             }
             set
             {
@@ -611,8 +579,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.IsTaskSwitching;
-                return return_value;
+                return baseHmiObject.IsTaskSwitching;
             }
             set
             {
@@ -625,8 +592,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.IsTurnOn;
-                return return_value;
+                return baseHmiObject.IsTurnOn;
             }
             set
             {
@@ -640,8 +606,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.IsWinCCClientSwitchoverOn;
-                return return_value;
+                return baseHmiObject.IsWinCCClientSwitchoverOn;
             }
             set
             {
@@ -658,8 +623,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                int return_value = baseHmiObject.LogoffHotkeys;
-                return return_value;
+                return baseHmiObject.LogoffHotkeys;
             }
             set
             {
@@ -676,8 +640,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                int return_value = baseHmiObject.LogonHotkeys;
-                return return_value;
+                return baseHmiObject.LogonHotkeys;
             }
             set
             {
@@ -698,8 +661,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                int return_value = baseHmiObject.MaxCountOfConcurrentConnections;
-                return return_value;
+                return baseHmiObject.MaxCountOfConcurrentConnections;
             }
             set
             {
@@ -728,8 +690,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                int return_value = baseHmiObject.MaxCountOfTabsPerBrowser;
-                return return_value;
+                return baseHmiObject.MaxCountOfTabsPerBrowser;
             }
             set
             {
@@ -755,8 +716,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                string return_value = baseHmiObject.MonitoringOnlyCursorPath;
-                return return_value;
+                return baseHmiObject.MonitoringOnlyCursorPath;
             }
             set
             {
@@ -776,8 +736,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                int return_value = baseHmiObject.NumberOfDaysToSynchronize;
-                return return_value;
+                return baseHmiObject.NumberOfDaysToSynchronize;
             }
             set
             {
@@ -803,8 +762,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                string return_value = baseHmiObject.OPCUAServerPortNumber;
-                return return_value;
+                return baseHmiObject.OPCUAServerPortNumber;
             }
             set
             {
@@ -818,8 +776,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.OPCUAServerSecurity128Rsa;
-                return return_value;
+                return baseHmiObject.OPCUAServerSecurity128Rsa;
             }
             set
             {
@@ -833,8 +790,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.OPCUAServerSecurity128RsaModeNone;
-                return return_value;
+                return baseHmiObject.OPCUAServerSecurity128RsaModeNone;
             }
             set
             {
@@ -848,8 +804,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.OPCUAServerSecurity128RsaModeSigned;
-                return return_value;
+                return baseHmiObject.OPCUAServerSecurity128RsaModeSigned;
             }
             set
             {
@@ -863,8 +818,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.OPCUAServerSecurity128RsaModeSignedAndEncrypted;
-                return return_value;
+                return baseHmiObject.OPCUAServerSecurity128RsaModeSignedAndEncrypted;
             }
             set
             {
@@ -878,8 +832,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.OPCUAServerSecurity256;
-                return return_value;
+                return baseHmiObject.OPCUAServerSecurity256;
             }
             set
             {
@@ -893,8 +846,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.OPCUAServerSecurity256ModeNone;
-                return return_value;
+                return baseHmiObject.OPCUAServerSecurity256ModeNone;
             }
             set
             {
@@ -908,8 +860,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.OPCUAServerSecurity256ModeSigned;
-                return return_value;
+                return baseHmiObject.OPCUAServerSecurity256ModeSigned;
             }
             set
             {
@@ -923,8 +874,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.OPCUAServerSecurity256ModeSignedAndEncrypted;
-                return return_value;
+                return baseHmiObject.OPCUAServerSecurity256ModeSignedAndEncrypted;
             }
             set
             {
@@ -938,8 +888,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.OPCUAServerSecurity256Sha256;
-                return return_value;
+                return baseHmiObject.OPCUAServerSecurity256Sha256;
             }
             set
             {
@@ -953,8 +902,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.OPCUAServerSecurity256Sha256ModeNone;
-                return return_value;
+                return baseHmiObject.OPCUAServerSecurity256Sha256ModeNone;
             }
             set
             {
@@ -968,8 +916,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.OPCUAServerSecurity256Sha256ModeSigned;
-                return return_value;
+                return baseHmiObject.OPCUAServerSecurity256Sha256ModeSigned;
             }
             set
             {
@@ -983,8 +930,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.OPCUAServerSecurity256Sha256ModeSignedAndEncrypted;
-                return return_value;
+                return baseHmiObject.OPCUAServerSecurity256Sha256ModeSignedAndEncrypted;
             }
             set
             {
@@ -998,8 +944,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.OPCUAServerSecurityNone;
-                return return_value;
+                return baseHmiObject.OPCUAServerSecurityNone;
             }
             set
             {
@@ -1013,8 +958,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.OPCUAServerSecurityNoneModeNone;
-                return return_value;
+                return baseHmiObject.OPCUAServerSecurityNoneModeNone;
             }
             set
             {
@@ -1033,8 +977,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                string return_value = baseHmiObject.OPCUAServerURL;
-                return return_value;
+                return baseHmiObject.OPCUAServerURL;
             }
         }
         [DefaultValue(true)]
@@ -1045,8 +988,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.OperatorMessages;
-                return return_value;
+                return baseHmiObject.OperatorMessages;
             }
             set
             {
@@ -1066,8 +1008,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                string return_value = baseHmiObject.ProcessHistorianRedundantServer;
-                return return_value;
+                return baseHmiObject.ProcessHistorianRedundantServer;
             }
             set
             {
@@ -1082,8 +1023,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                string return_value = baseHmiObject.ProcessHistorianServer;
-                return return_value;
+                return baseHmiObject.ProcessHistorianServer;
             }
             set
             {
@@ -1100,8 +1040,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                int return_value = baseHmiObject.RecallScreenHotkeys;
-                return return_value;
+                return baseHmiObject.RecallScreenHotkeys;
             }
             set
             {
@@ -1114,8 +1053,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                string return_value = baseHmiObject.RedundantPartnerServerName;
-                return return_value;
+                return baseHmiObject.RedundantPartnerServerName;
             }
             set
             {
@@ -1130,8 +1068,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                string return_value = baseHmiObject.RedundantServerName;
-                return return_value;
+                return baseHmiObject.RedundantServerName;
             }
         }
         /// <summary>
@@ -1147,8 +1084,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                RefreshModes return_value = baseHmiObject.RefreshMode;
-                return return_value;
+                return baseHmiObject.RefreshMode;
             }
             set
             {
@@ -1164,8 +1100,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                string return_value = baseHmiObject.RuntimeDataPath;
-                return return_value;
+                return baseHmiObject.RuntimeDataPath;
             }
             set
             {
@@ -1179,8 +1114,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.ScriptSmartTagAccessUsesCache;
-                return return_value;
+                return baseHmiObject.ScriptSmartTagAccessUsesCache;
             }
             set
             {
@@ -1193,8 +1127,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                string return_value = baseHmiObject.SecureTransferPassword;
-                return return_value;
+                return baseHmiObject.SecureTransferPassword;
             }
             set
             {
@@ -1210,8 +1143,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.StartProfessionalRtWithFaultyScripts;
-                return return_value;
+                return baseHmiObject.StartProfessionalRtWithFaultyScripts;
             }
             set
             {
@@ -1228,8 +1160,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                int return_value = baseHmiObject.StartScreenHotkeys;
-                return return_value;
+                return baseHmiObject.StartScreenHotkeys;
             }
             set
             {
@@ -1246,8 +1177,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                Siemens.Simatic.Hmi.Utah.Device.StartSequenceArray return_value = baseHmiObject.StartSequence;
-                return return_value;
+                return baseHmiObject.StartSequence;
             }
             set
             {
@@ -1266,8 +1196,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                string return_value = baseHmiObject.StoreAndForwardCache;
-                return return_value;
+                return baseHmiObject.StoreAndForwardCache;
             }
             set
             {
@@ -1284,8 +1213,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                int return_value = baseHmiObject.StoreScreenHotkeys;
-                return return_value;
+                return baseHmiObject.StoreScreenHotkeys;
             }
             set
             {
@@ -1305,8 +1233,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                Siemens.Simatic.Hmi.Utah.Device.CoreSynchronizationPeriodTypes return_value = baseHmiObject.SynchronizationPeriod;
-                return return_value;
+                return baseHmiObject.SynchronizationPeriod;
             }
             set
             {
@@ -1321,8 +1248,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.SystemMessages;
-                return return_value;
+                return baseHmiObject.SystemMessages;
             }
             set
             {
@@ -1337,8 +1263,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.TagRuntimeData;
-                return return_value;
+                return baseHmiObject.TagRuntimeData;
             }
             set
             {
@@ -1355,8 +1280,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                int return_value = baseHmiObject.ToggleCursorModeHotkeys;
-                return return_value;
+                return baseHmiObject.ToggleCursorModeHotkeys;
             }
             set
             {
@@ -1373,8 +1297,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                int return_value = baseHmiObject.ToggleFocusDisplayHotkeys;
-                return return_value;
+                return baseHmiObject.ToggleFocusDisplayHotkeys;
             }
             set
             {
@@ -1391,8 +1314,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                int return_value = baseHmiObject.ToggleWindowHotkey;
-                return return_value;
+                return baseHmiObject.ToggleWindowHotkey;
             }
             set
             {
@@ -1407,8 +1329,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.UseOnScreenKeyboard;
-                return return_value;
+                return baseHmiObject.UseOnScreenKeyboard;
             }
             set
             {
@@ -1421,8 +1342,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.UseStartupLanguageForArchiving;
-                return return_value;
+                return baseHmiObject.UseStartupLanguageForArchiving;
             }
             set
             {
@@ -1436,8 +1356,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.UseWebNavigatorLicensesForWebUx;
-                return return_value;
+                return baseHmiObject.UseWebNavigatorLicensesForWebUx;
             }
             set
             {
@@ -1450,8 +1369,7 @@ namespace Siemens.Simatic.Hmi.Utah.Device
         {
             get
             {
-                bool return_value = baseHmiObject.UseWinccClassicDesign;
-                return return_value;
+                return baseHmiObject.UseWinccClassicDesign;
             }
             set
             {
