@@ -25,9 +25,9 @@ namespace Siemens.Simatic.Hmi.Utah.Device
             : base (BaseHmiObject)
         {
             // The base constructor has already stored the object. This typed copy lets every
-            // accessor reach HmiRuntimeSettings members without casting on each call. An object of
-            // another type fails at the cast here, so no proxy is ever built around one.
-            baseHmiObject = (HmiRuntimeSettings)BaseHmiObject;
+            // accessor reach HmiRuntimeSettings members without casting on each call. The parameter's
+            // type keeps out an object of another type, so no proxy is ever built around one.
+            baseHmiObject = BaseHmiObject;
         }
 
         public override IHmiObject BaseHmiObject
